@@ -1,0 +1,6 @@
+namespace Xamarin.Forms
+{
+    public class ListView : ItemsView<Cell>
+    {
+    }
+}

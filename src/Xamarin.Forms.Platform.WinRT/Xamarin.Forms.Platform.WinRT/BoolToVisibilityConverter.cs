@@ -1,0 +1,7 @@
+namespace Xamarin.Forms.Platform.WinRT
+{
+    public class BoolToVisibilityConverter
+    {
+        public bool FalseIsVisible { get; set; }
+    }
+}

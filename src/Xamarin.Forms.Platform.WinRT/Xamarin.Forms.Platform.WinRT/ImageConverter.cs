@@ -1,0 +1,6 @@
+namespace Xamarin.Forms.Platform.WinRT
+{
+    public class ImageConverter
+    {
+    }
+}
