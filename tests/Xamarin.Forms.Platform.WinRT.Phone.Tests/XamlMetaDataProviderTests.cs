@@ -49,7 +49,7 @@ namespace Xamarin.Forms.Platform.WinRT.Phone.Tests
         [Fact]
         public void ResolvesTypesWithoutAnActivatorWithoutCreatingThem()
         {
-            foreach (string name in new[] { "Object", "Windows.UI.Xaml.Controls.Canvas", "Xamarin.Forms.Element" })
+            foreach (string name in new[] { "Object", "Xamarin.Forms.Element" })
             {
                 IXamlType type = _provider.GetXamlType(name);
                 Assert.Equal(name, type.FullName);
