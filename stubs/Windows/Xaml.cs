@@ -1,5 +1,5 @@
-// Stand-in for Windows.UI.Xaml of the Windows Runtime: the dependency-property store and the
-// element base types, with only the members that this project calls.
+// Stand-in for Windows.UI.Xaml of the Windows Runtime: the dependency-property store, the element
+// base types and their layout pass, with only the members that this project calls.
 
 using System.Collections.Generic;
 
@@ -56,6 +56,18 @@ namespace Windows.UI.Xaml
         public double Height { get; set; } = double.NaN;
 
         public double Width { get; set; } = double.NaN;
+
+        public double ActualHeight { get; private set; }
+
+        public double ActualWidth { get; private set; }
+
+        // The layout pass of the host, in its plainest form: the element takes its own Height and Width
+        // where they are set, else the size of the slot it is arranged in.
+        public void Arrange(Windows.Foundation.Rect finalRect)
+        {
+            ActualHeight = double.IsNaN(Height) ? finalRect.Height : Height;
+            ActualWidth = double.IsNaN(Width) ? finalRect.Width : Width;
+        }
     }
 
     public struct Thickness

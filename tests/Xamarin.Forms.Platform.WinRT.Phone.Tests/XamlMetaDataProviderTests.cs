@@ -1,4 +1,5 @@
 using System;
+using Windows.Foundation;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Markup;
 using Windows.UI.Xaml.Media;
@@ -108,8 +109,7 @@ namespace Xamarin.Forms.Platform.WinRT.Phone.Tests
         {
             IXamlType pageControlType = _provider.GetXamlType(Platform + "PageControl");
             var pageControl = (PageControl)pageControlType.ActivateInstance();
-            pageControl.Height = 100;
-            pageControl.Width = 50;
+            pageControl.Arrange(new Rect(0, 0, 50, 100));
             pageControlType.GetMember("ContentMargin").SetValue(pageControl, new Thickness(1, 2, 3, 4));
             IXamlType rendererType = _provider.GetXamlType(Renderer);
             object renderer = rendererType.ActivateInstance();

@@ -72,12 +72,12 @@ namespace Xamarin.Forms.Platform.WinRT
 
         public double ContentHeight
         {
-            get { return Height - ContentMargin.Top - ContentMargin.Bottom; }
+            get { return ActualHeight - ContentMargin.Top - ContentMargin.Bottom; }
         }
 
         public double ContentWidth
         {
-            get { return Width - ContentMargin.Left - ContentMargin.Right; }
+            get { return ActualWidth - ContentMargin.Left - ContentMargin.Right; }
         }
     }
 }
